@@ -1,0 +1,69 @@
+using System.Runtime.Serialization;
+
+namespace Bralerio.AppServices.Info.VMGold.WM
+{
+    /// <summary>
+    /// One folio holding, including valuation and return figures that are all doubles.
+    /// </summary>
+    [DataContract(Namespace = "Bralerio.AppServices.Info.VMGold.WM")]
+    public class FundFolioInfo : BaseInfo
+    {
+        [DataMember(Order = 0)]
+        public int FolioID { get; set; }
+
+        [DataMember(Order = 1)]
+        public int AMCID { get; set; }
+
+        [DataMember(Order = 2)]
+        public int FundID { get; set; }
+
+        [DataMember(Order = 3)]
+        public string FundShorName { get; set; }
+
+        [DataMember(Order = 4)]
+        public int MembID { get; set; }
+
+        [DataMember(Order = 5)]
+        public string Investor { get; set; }
+
+        [DataMember(Order = 6)]
+        public string FolioNumber { get; set; }
+
+        /// <summary>
+        /// Values are doubles, so totals summed from them may show rounding noise.
+        /// </summary>
+        [DataMember(Order = 7)]
+        public double MarketValue { get; set; }
+
+        /// <summary>
+        /// Sent as text, not a DateTime, so any parsing is left to the receiver.
+        /// </summary>
+        [DataMember(Order = 8)]
+        public string InvestedSince { get; set; }
+
+        [DataMember(Order = 9)]
+        public double UnitsHeld { get; set; }
+
+        [DataMember(Order = 10)]
+        public double AvgCost { get; set; }
+
+        [DataMember(Order = 11)]
+        public double PresentNAV { get; set; }
+
+        [DataMember(Order = 12)]
+        public double PortfolioWeight { get; set; }
+
+        [DataMember(Order = 13)]
+        public double AbsRet { get; set; } 
+
+        [DataMember(Order = 14)]
+        public double XIRR { get; set; }
+
+        [DataMember(Order = 15)]
+        public string FundNameForChart { get; set; }
+
+        [DataMember(Order = 16)]
+        public double TotalInvested { get; set; } 
+
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+namespace Bralerio.AppServices.Info.VMGold.WM
+{
+    public class UpdateKycOutputModel:BaseOutputInfo
+    {
+        [DataMember(Order = 0)]
+        public bool KycStatus { get; set; }
+    }
+}
