@@ -5,6 +5,7 @@ namespace Bralerio.AppServices.Info.VMGold.WM
     /// Carries one extra bank account. OrderID is an int here, while BSEAccountInfo and
     /// BSEOrderInfo use long.
     /// </summary>
+    [DataContract(Namespace = "Bralerio.AppServices.Info.VMGold.WM")]
     public class BSEBankInfo
     {
         [DataMember(Order = 0)]

@@ -5,6 +5,7 @@ namespace Bralerio.AppServices.Info.VMGold.WM
     /// Answer to a PAN lookup. All four values are strings, so their contents are not validated by
     /// this contract.
     /// </summary>
+    [DataContract(Namespace = "Bralerio.AppServices.Info.VMGold.WM")]
     public class PanKycCheckOutputModel:BaseOutputInfo
     {
         [DataMember(Order = 0)]

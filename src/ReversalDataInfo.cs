@@ -4,10 +4,7 @@ using System.Runtime.Serialization;
 
 namespace Bralerio.AppServices.Info.VMGold.WM
 {
-    /// <summary>
-    /// Without a DataContract attribute the DataMember attributes are not used by
-    /// DataContractSerializer, so all public members are serialized by name.
-    /// </summary>
+    [DataContract(Namespace = "Bralerio.AppServices.Info.VMGold.WM")]
     public class ReversalDataInfo
     {
         [DataMember(Order = 0)]

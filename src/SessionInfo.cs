@@ -10,6 +10,7 @@ namespace Bralerio.AppServices.Info.VMGold.WM
     public class SessionInfo
     {
 
+        [System.Runtime.Serialization.DataMember(Order = 0)]
         public DateTime NAVDateUpto { get; set; }
 
 

@@ -2,6 +2,7 @@ using System.Runtime.Serialization;
 
 namespace Bralerio.AppServices.Info.VMGold.WM
 {
+    [DataContract(Namespace = "Bralerio.AppServices.Info.VMGold.WM")]
     public class UpdateKycInputModels : BaseInputInfo
     {
         /// <summary>

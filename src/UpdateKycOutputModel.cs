@@ -1,6 +1,7 @@
 using System.Runtime.Serialization;
 namespace Bralerio.AppServices.Info.VMGold.WM
 {
+    [DataContract(Namespace = "Bralerio.AppServices.Info.VMGold.WM")]
     public class UpdateKycOutputModel:BaseOutputInfo
     {
         [DataMember(Order = 0)]
