@@ -37,8 +37,6 @@ namespace Bralerio.AppServices.Info.VMGold.WM.Tests
             }
         }
 
-        public static T Trip<T>(T message) => (T)Read(typeof(T), Write(message));
-
         public static IEnumerable<string> ElementNames(XDocument message) =>
             message.Root.Elements().Select(element => element.Name.LocalName);
 
