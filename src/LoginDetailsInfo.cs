@@ -10,10 +10,9 @@ namespace Bralerio.AppServices.Info.VMGold.WM
         public string LoginName { get; set; }
 
         /// <summary>
-        /// The password travels as a plain string member, so this reply holds credentials for every
-        /// login in the list.
+        /// The password is not a data member, so this reply carries no credentials.
         /// </summary>
-        [DataMember(Order = 1)]
+        [IgnoreDataMember]
         public string Password { get; set; }
     }
 

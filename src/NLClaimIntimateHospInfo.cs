@@ -20,11 +20,10 @@ namespace Bralerio.AppServices.Info.VMGold.WM
         [DataMember(Order = 4)]
         public string City { get; set; }
         /// <summary>
-        /// The contact is an Int32, so a value above 2147483647 cannot be held and leading zeros
-        /// are lost.
+        /// The contact is a string, so a ten-digit number and its leading zeros are kept.
         /// </summary>
         [DataMember(Order = 5)]
-        public Int32 HospCont { get; set; }
+        public string HospCont { get; set; }
         /// <summary>
         /// The dates are non-nullable, so an unset date goes out as DateTime.MinValue rather than
         /// being left out.
@@ -42,7 +41,7 @@ namespace Bralerio.AppServices.Info.VMGold.WM
         [DataMember(Order = 11)]
         public Int32 RelaID { get; set; }
         [DataMember(Order = 12)]
-        public int RelaCont { get; set; }
+        public string RelaCont { get; set; }
         [DataMember(Order = 13)]
         public DateTime CreaOn { get; set; }
         [DataMember(Order = 14)]

@@ -29,11 +29,10 @@ namespace Bralerio.AppServices.Info.VMGold.WM
         [DataMember(Order = 7)]
         public Int32 TPAID { get; set; }
         /// <summary>
-        /// The contact number is an Int32, with the same range limit and loss of leading zeros as
-        /// HospCont.
+        /// The contact number is a string, as HospCont is, so its length and leading zeros are kept.
         /// </summary>
         [DataMember(Order = 8)]
-        public Int32 ContNumb { get; set; }
+        public string ContNumb { get; set; }
         [DataMember(Order = 9)]
         public string ContEmaiID { get; set; }
         [DataMember(Order = 10)]

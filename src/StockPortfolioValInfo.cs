@@ -74,10 +74,10 @@ namespace Bralerio.AppServices.Info.VMGold.WM
         { get; set; }
 
         /// <summary>
-        /// A double, so any leading zeros in the account number are lost.
+        /// A string, so the account number keeps its letters, leading zeros and every digit.
         /// </summary>
         [DataMember(Order = 14)]
-        public double DematAccoNumb
+        public string DematAccoNumb
         { get; set; }
 
         [DataMember(Order = 15)]

@@ -78,6 +78,30 @@ namespace Bralerio.AppServices.Info.VMGold.WM.Tests
             Assert.Null(contract.GetProperty(optional).GetValue(Messages.Read(contract, leftOut)));
         }
 
+        [Theory]
+        [InlineData(typeof(NLClaimIntimateInfo), "ContNumb", "9876543210")]
+        [InlineData(typeof(NLClaimIntimateHospInfo), "HospCont", "02224567890")]
+        [InlineData(typeof(NLClaimIntimateHospInfo), "RelaCont", "9123456780")]
+        [InlineData(typeof(StockPortfolioValInfo), "DematAccoNumb", "IN30012345678901")]
+        public void AContactOrAccountNumberIsReadAsSent(Type contract, string member, string number)
+        {
+            var message = Messages.Write(Messages.Filled(contract));
+            message.Root.Element(Messages.Namespace + member).Value = number;
+
+            Assert.Equal(number, contract.GetProperty(member).GetValue(Messages.Read(contract, message)));
+        }
+
+        [Fact]
+        public void LoginDetailsCarryNoPassword()
+        {
+            var sent = new LoginDetailsOutputInfo
+            {
+                LoginOutputInfo = new List<LoginDetailsInfo> { new LoginDetailsInfo { LoginName = "asha", Password = "s3cret" } }
+            };
+
+            Assert.DoesNotContain("s3cret", Messages.Write(sent).ToString());
+        }
+
         [Fact]
         public void ANullListIsWrittenAsNilAndReadBackAsNull()
         {

@@ -40,7 +40,10 @@ namespace Bralerio.AppServices.Info.VMGold.WM.Tests
         public static IEnumerable<string> ElementNames(XDocument message) =>
             message.Root.Elements().Select(element => element.Name.LocalName);
 
-        /// <summary>Every public property of the contract, the hidden ones of its bases too.</summary>
+        /// <summary>
+        /// Every public property of the contract but those kept off the wire, the hidden ones of its
+        /// bases too.
+        /// </summary>
         public static IEnumerable<PropertyInfo> Properties(Type contract)
         {
             var levels = new List<Type>();
@@ -49,7 +52,8 @@ namespace Bralerio.AppServices.Info.VMGold.WM.Tests
                 levels.Insert(0, type);
             }
             return levels.SelectMany(type =>
-                type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly));
+                type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                .Where(property => !property.IsDefined(typeof(IgnoreDataMemberAttribute)));
         }
 
         public static object Filled(Type contract)
