@@ -13,10 +13,6 @@ namespace Bralerio.AppServices.Info.VMGold.WM
     {
         [DataMember(Order = 0)]
         public int MembID { get; set; }
-     /// <summary>
-     /// Several members here are indented differently from the rest, but that has no effect on
-     /// serialization.
-     /// </summary>
      [DataMember(Order = 1)]
         public int SIPID { get; set; }
      [DataMember(Order = 2)]
